@@ -27,18 +27,18 @@ public class RTBManager
 			if (requestedAdType == RequestedAdType.InterstitialAd) {
 				rtbScene.getRTBAdNetwork (sceneIndex, sceneID, requestedAdType, isFirstCall, userConsent);
 				// Success replaces and loads the winning network; failure marks the scene failed.
-				rtbScene.onGetRTBInterstitialSuccess += (adtype, index, NewScene, isFirstCallFromAPI) => {
+				rtbScene.onGetRTBInterstitialSuccess = (adtype, index, NewScene, isFirstCallFromAPI) => {
 					CALogManager.Instance.Log("RTBNetworkResponseInterface OnFetchCompletedWithNewScene");
 					ConsoliAds.Instance.replaceAndLoadRTBAdNetworkInSceneList(adtype, index, NewScene, isFirstCallFromAPI);
 				};
-				rtbScene.onGetRTBInterstitialFail += ConsoliAds.Instance.UpdateSceneFaildForRTB;
+				rtbScene.onGetRTBInterstitialFail = ConsoliAds.Instance.UpdateSceneFaildForRTB;
 			} else {
 				rtbScene.getRTBAdNetwork (sceneIndex, sceneID, requestedAdType, isFirstCall, userConsent);
-				rtbScene.onGetRTBRewardedVideoSuccess += (adtype, index, NewScene, isFirstCallFromAPI) => {
+				rtbScene.onGetRTBRewardedVideoSuccess = (adtype, index, NewScene, isFirstCallFromAPI) => {
 					CALogManager.Instance.Log("RTBNetworkResponseInterface OnFetchCompletedWithNewScene");
 					ConsoliAds.Instance.replaceAndLoadRTBAdNetworkInSceneList(adtype, index, NewScene, isFirstCallFromAPI);
 				};
-				rtbScene.onGetRTBRewardedVideoFail += ConsoliAds.Instance.UpdateSceneFaildForRTB;
+				rtbScene.onGetRTBRewardedVideoFail = ConsoliAds.Instance.UpdateSceneFaildForRTB;
 			}
 			break;
 		// Any other state starts no new request.

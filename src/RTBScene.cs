@@ -1,7 +1,7 @@
 public class RTBScene
 {
-	public event System.Action<RequestedAdType, int, string, bool> onGetRTBInterstitialSuccess, onGetRTBRewardedVideoSuccess;
-	public event System.Action<RequestedAdType, int> onGetRTBInterstitialFail, onGetRTBRewardedVideoFail;
+	public System.Action<RequestedAdType, int, string, bool> onGetRTBInterstitialSuccess, onGetRTBRewardedVideoSuccess;
+	public System.Action<RequestedAdType, int> onGetRTBInterstitialFail, onGetRTBRewardedVideoFail;
 
 	public RequestState GetSceneState (RequestedAdType requestedAdType)
 	{
